@@ -10,6 +10,8 @@ namespace SymeVex.Kurogane_HMG_7
     [BepInPlugin(MyPluginInfo.PLUGIN_ID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
     public partial class Kurogane_HMG_7Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         private void Awake()
         {
             Logger = base.Logger;
@@ -20,7 +22,7 @@ namespace SymeVex.Kurogane_HMG_7
         {
             // Applies every Harmony patch class in this assembly under this ID, before the bundle
             // is registered.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Kurogane_HMG_7");
+            new Harmony("SymeVex.Kurogane_HMG_7").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Kurogane_HMG_7", "", "", "kurogane hmg-7", "");
         }
 

@@ -1,0 +1,7 @@
+// Plays BepInEx and Unity: creates the plugin and calls its Awake.
+#:project ../src
+#:property PublishAot=false
+using System.Reflection;
+
+var plugin = new SymeVex.Kurogane_HMG_7.Kurogane_HMG_7Plugin();
+typeof(SymeVex.Kurogane_HMG_7.Kurogane_HMG_7Plugin).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(plugin, null);
