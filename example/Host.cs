@@ -4,4 +4,4 @@
 using System.Reflection;
 
 var plugin = new SymeVex.Kurogane_HMG_7.Kurogane_HMG_7Plugin();
-typeof(SymeVex.Kurogane_HMG_7.Kurogane_HMG_7Plugin).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(plugin, null);
+plugin.GetType().GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(plugin, null);
